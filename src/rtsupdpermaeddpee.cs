@@ -897,9 +897,7 @@ namespace rtsupedtdper_
             }
             catch (Exception ex)
             {
-                // This trace names PreProcess1 with code ILBO0011, although the method belongs to
-                // the PreProcess2 stage.
-                FillMessageObject("rtsupdpermaeddpee : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("rtsupdpermaeddpee : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -954,9 +952,7 @@ namespace rtsupedtdper_
             }
             catch (Exception ex)
             {
-                // As with PreProcess2_After_ExecuteService, the trace and code here are those of
-                // PreProcess1, not PreProcess3.
-                FillMessageObject("rtsupdpermaeddpee : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("rtsupdpermaeddpee : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
