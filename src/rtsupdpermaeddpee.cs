@@ -145,11 +145,7 @@ namespace rtsupedtdper_
             }
             catch (Exception ex)
             {
-                // The trace text is built from pieces joined by string.Concat. A null argument is
-                // joined as empty text, so building the trace cannot itself fail on null input.
-                string[] trcPrm = new string[] { "ep_ui_prf : PerformTask(sControlID = \"",sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-
-                FillMessageObject(string.Concat(trcPrm), "ILBO0009", ex.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
